@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+
+namespace The_Belrinex
+{
+    public class Trivia
+    {
+        List<TriviaStruct> questions = new List<TriviaStruct>();
+        public Trivia()
+        {
+            readDatafile();
+        }
+
+        /// <summary>
+        /// Each line is "question,correct,false1,false2,false3". A line with fewer than five fields
+        /// throws. A comma inside the text shifts every later field. Questions are appended and
+        /// never cleared.
+        /// </summary>
+        private void readDatafile()
+        {
+            TextReader reader = new StreamReader("TriviaQuestions.txt");
+            string line;
+            line = reader.ReadLine();
+
+            while (line != null)
+            {
+                
+                string[] temp = line.Split(',');
+                TriviaStruct ts;
+                ts.Question = temp[0];
+                ts.CorrectAnswer = temp[1];
+                ts.FalseAnswer1 = temp[2];
+                ts.FalseAnswer2 = temp[3];
+                ts.FalseAnswer3 = temp[4];
+                // The correct answer always sits at index 0, so callers shuffle before display.
+                ts.allAnswers = new String[4];
+                ts.allAnswers[0] = temp[1];
+                ts.allAnswers[1] = temp[2];
+                ts.allAnswers[2] = temp[3];
+                ts.allAnswers[3] = temp[4];
+                Console.WriteLine(ts.Question);
+                questions.Add(ts);
+                line = reader.ReadLine();
+            }
+            reader.Close();
+        }
+
+        public void AddQuestion(TriviaStruct ts)
+        {
+            questions.Add(ts);
+            // Keeps the list ordered by Question after every add. A null Question throws.
+            questions.Sort(delegate (TriviaStruct p1, TriviaStruct p2)
+            {
+                return p1.Question.CompareTo(p2.Question);
+            }
+            );
+        }
+        
+
+        /// <summary>
+        /// Shuffles the array in place and returns that same array. Each call seeds a new Random
+        /// from the clock.
+        /// </summary>
+        public static int[] shuffle(int[] arr)
+        {
+            Random random = new Random();
+
+            for (int i = 0; i < arr.Length; i++)
+            {
+                int temp = arr[i];
+                int randomIndex = random.Next(arr.Length);
+                arr[i] = arr[randomIndex];
+                arr[randomIndex] = temp;
+            }
+
+            return arr;
+        }
+
+
+        public TriviaStruct getRandomQuestion()
+        {
+            // Every call appends the whole file again, so each question gains one more copy per
+            // call.
+            readDatafile(); 
+            Random rnd = new Random();
+            // The upper bound is exclusive: with 10 entries, index is 0 to 8. An empty list
+            // throws.
+            int index = rnd.Next(0, questions.Count-1);
+            return questions[index];
+
+        }
+
+        /// <summary>
+        /// The getters read entries 0 to 4, so at least five questions must be loaded.
+        /// </summary>
+        public string GetQuestion()
+        {
+            return questions[0].Question;
+        }
+        public string GetCorrectAnswer()
+        {
+            return questions[1].CorrectAnswer;
+        }
+        public string GetFalseAnswer1()
+        {
+            return questions[2].FalseAnswer1;
+        }
+        public string GetFalseAnswer2()
+        {
+            return questions[3].FalseAnswer2;
+        }
+        public string GetFalseAnswer3()
+        {
+            return questions[4].FalseAnswer3;
+        }
+       
+
+    }
+}
