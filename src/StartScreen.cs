@@ -11,18 +11,18 @@ namespace The_Belrinex
             InitializeComponent();
         }
         /// <summary>
-        /// Runs its own message loop for a new UIForm and returns only when that form closes.
+        /// Runs its own message loop for a new Form1 and returns only when that form closes.
         /// </summary>
         public static void ThreadProc()
         {
-            Application.Run(new UIForm());
+            Application.Run(new Form1());
 
         }
         private void Start_Click(object sender, EventArgs e)
         {
             Close();
             // A thread created this way is a foreground thread, so the process keeps running while
-            // UIForm's message loop does, even after this form has closed.
+            // Form1's message loop does, even after this form has closed.
             System.Threading.Thread a = new System.Threading.Thread(ThreadProc);
             a.Start();
             
