@@ -93,7 +93,7 @@ namespace The_Belrinex
         }
 
         /// <summary>
-        /// The getters read entries 0 to 4, so at least five questions must be loaded.
+        /// The getters read the parts of the first question, so at least one question must be loaded.
         /// </summary>
         public string GetQuestion()
         {
@@ -101,19 +101,19 @@ namespace The_Belrinex
         }
         public string GetCorrectAnswer()
         {
-            return questions[1].CorrectAnswer;
+            return questions[0].CorrectAnswer;
         }
         public string GetFalseAnswer1()
         {
-            return questions[2].FalseAnswer1;
+            return questions[0].FalseAnswer1;
         }
         public string GetFalseAnswer2()
         {
-            return questions[3].FalseAnswer2;
+            return questions[0].FalseAnswer2;
         }
         public string GetFalseAnswer3()
         {
-            return questions[4].FalseAnswer3;
+            return questions[0].FalseAnswer3;
         }
        
 
