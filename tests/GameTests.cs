@@ -37,15 +37,15 @@ namespace The_Belrinex.Tests
             return line;
         }
 
-        // Runs act while a Windows Forms timer waits for the modal dialog it opens and hands it to close.
-        static Form CloseDialogOpenedBy(Action act, Action<Form> close)
+        // Runs act while a Windows Forms timer waits for the form it opens that matches and hands it to close.
+        static Form CloseFormOpenedBy(Action act, Func<Form, bool> match, Action<Form> close)
         {
             Form dialog = null;
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(match);
                     if (dialog == null) return;
                     timer.Stop();
                     close(dialog);
@@ -59,7 +59,7 @@ namespace The_Belrinex.Tests
 
         static string SubmitAndReadMessage(Form quiz)
         {
-            Form box = CloseDialogOpenedBy(ButtonOf(quiz, "submitAnswerButton").PerformClick, f => f.Close());
+            Form box = CloseFormOpenedBy(ButtonOf(quiz, "submitAnswerButton").PerformClick, f => f.Modal, f => f.Close());
             return ((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).Trim();
         }
 
@@ -78,18 +78,11 @@ namespace The_Belrinex.Tests
         public void StartOpensTheStartScreenWithItsThreeButtons()
         {
             string[] texts = null;
-            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            CloseFormOpenedBy(() => typeof(StartScreen).Assembly.EntryPoint.Invoke(null, null), f => f is StartScreen, screen =>
             {
-                timer.Tick += (s, e) =>
-                {
-                    timer.Stop();
-                    Form screen = Application.OpenForms.Cast<Form>().Single(f => f is StartScreen);
-                    texts = new[] { "Start", "HelpButton", "ExitButton" }.Select(n => ButtonOf(screen, n).Text).ToArray();
-                    screen.Close();
-                };
-                timer.Start();
-                typeof(StartScreen).Assembly.EntryPoint.Invoke(null, null);
-            }
+                texts = new[] { "Start", "HelpButton", "ExitButton" }.Select(n => ButtonOf(screen, n).Text).ToArray();
+                screen.Close();
+            });
             Assert.Equal(new[] { "Start Game", "Help", "Exit" }, texts);
         }
 
@@ -100,7 +93,7 @@ namespace The_Belrinex.Tests
             {
                 screen.Show();
                 string rules = null;
-                Form help = CloseDialogOpenedBy(ButtonOf(screen, "HelpButton").PerformClick, dialog =>
+                Form help = CloseFormOpenedBy(ButtonOf(screen, "HelpButton").PerformClick, f => f is HelpScreen, dialog =>
                 {
                     rules = dialog.Controls["helpLabel"].Text;
                     ButtonOf(dialog, "OKButton").PerformClick();
