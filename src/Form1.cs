@@ -41,8 +41,8 @@ namespace The_Belrinex
 
             randomAnswer4RadioButton.Text = ts.allAnswers[newindexNumbers[3]];
 
-            // Score is 0 here, so correct starts as true.
-            if (score == 1)
+            // Score is 0 here, so correct starts as false.
+            if (score < 2)
                 correct = false;
             else
                 correct = true;
@@ -124,11 +124,10 @@ namespace The_Belrinex
             // Only submits count; newQuestionButton does not.
             numberofquestions += 1;
 
-            // After three submits, correct is false only when score is exactly 1. Scores 0, 2 or 3
-            // give true.
+            // After three submits, correct is true only when at least two answers were right.
             if (numberofquestions >= 3)
             {
-                if (score == 1)
+                if (score < 2)
                     correct = false;
                 else
                     correct = true;

@@ -155,6 +155,20 @@ namespace The_Belrinex.Tests
         }
 
         [Fact]
+        public void ThreeWrongAnswersDoNotPassTheGame()
+        {
+            var quiz = new Form1();
+            quiz.Show();
+            for (int i = 0; i < 3; i++)
+            {
+                foreach (RadioButton b in quiz.Controls.OfType<RadioButton>()) b.Checked = false;
+                SubmitAndReadMessage(quiz);
+            }
+            Assert.True(quiz.IsDisposed);
+            Assert.False(quiz.correct);
+        }
+
+        [Fact]
         public void NewQuestionShowsAQuestionWithItsOwnAnswersAndDoesNotCount()
         {
             using (var quiz = new Form1())
@@ -166,6 +180,10 @@ namespace The_Belrinex.Tests
                     LineShownOn(quiz);
                 }
                 Assert.True(quiz.Visible);
+
+                // Leaving before any submit is no pass either.
+                quiz.Close();
+                Assert.False(quiz.correct);
             }
         }
 
