@@ -15,36 +15,37 @@ namespace The_Belrinex
 
         /// <summary>
         /// Each line is "question,correct,false1,false2,false3". A line with fewer than five fields
-        /// throws. A comma inside the text shifts every later field. Questions are appended and
-        /// never cleared.
+        /// throws, and the file is closed all the same. A comma inside the text shifts every later
+        /// field. Questions are appended and never cleared.
         /// </summary>
         private void readDatafile()
         {
-            TextReader reader = new StreamReader("TriviaQuestions.txt");
-            string line;
-            line = reader.ReadLine();
-
-            while (line != null)
+            using (TextReader reader = new StreamReader("TriviaQuestions.txt"))
             {
-                
-                string[] temp = line.Split(',');
-                TriviaStruct ts;
-                ts.Question = temp[0];
-                ts.CorrectAnswer = temp[1];
-                ts.FalseAnswer1 = temp[2];
-                ts.FalseAnswer2 = temp[3];
-                ts.FalseAnswer3 = temp[4];
-                // The correct answer always sits at index 0, so callers shuffle before display.
-                ts.allAnswers = new String[4];
-                ts.allAnswers[0] = temp[1];
-                ts.allAnswers[1] = temp[2];
-                ts.allAnswers[2] = temp[3];
-                ts.allAnswers[3] = temp[4];
-                Console.WriteLine(ts.Question);
-                questions.Add(ts);
+                string line;
                 line = reader.ReadLine();
+
+                while (line != null)
+                {
+                
+                    string[] temp = line.Split(',');
+                    TriviaStruct ts;
+                    ts.Question = temp[0];
+                    ts.CorrectAnswer = temp[1];
+                    ts.FalseAnswer1 = temp[2];
+                    ts.FalseAnswer2 = temp[3];
+                    ts.FalseAnswer3 = temp[4];
+                    // The correct answer always sits at index 0, so callers shuffle before display.
+                    ts.allAnswers = new String[4];
+                    ts.allAnswers[0] = temp[1];
+                    ts.allAnswers[1] = temp[2];
+                    ts.allAnswers[2] = temp[3];
+                    ts.allAnswers[3] = temp[4];
+                    Console.WriteLine(ts.Question);
+                    questions.Add(ts);
+                    line = reader.ReadLine();
+                }
             }
-            reader.Close();
         }
 
         public void AddQuestion(TriviaStruct ts)
@@ -70,7 +71,7 @@ namespace The_Belrinex
             for (int i = 0; i < arr.Length; i++)
             {
                 int temp = arr[i];
-                int randomIndex = random.Next(arr.Length);
+                int randomIndex = random.Next(i, arr.Length);
                 arr[i] = arr[randomIndex];
                 arr[randomIndex] = temp;
             }
@@ -81,13 +82,13 @@ namespace The_Belrinex
 
         public TriviaStruct getRandomQuestion()
         {
-            // Every call appends the whole file again, so each question gains one more copy per
-            // call.
-            readDatafile(); 
+            // The file is read only when no question is loaded yet, so no question gains a copy.
+            if (questions.Count == 0)
+                readDatafile(); 
             Random rnd = new Random();
-            // The upper bound is exclusive: with 10 entries, index is 0 to 8. An empty list
+            // The upper bound is exclusive: with 10 entries, index is 0 to 9. An empty list
             // throws.
-            int index = rnd.Next(0, questions.Count-1);
+            int index = rnd.Next(0, questions.Count);
             return questions[index];
 
         }

@@ -195,6 +195,11 @@ namespace The_Belrinex.Tests
             Assert.Equal(first, new[] { trivia.GetQuestion(), trivia.GetCorrectAnswer(),
                 trivia.GetFalseAnswer1(), trivia.GetFalseAnswer2(), trivia.GetFalseAnswer3() });
 
+            // Drawing questions loads no line a second time.
+            for (int i = 0; i < 3; i++) trivia.getRandomQuestion();
+            var loaded = (System.Collections.ICollection)typeof(Trivia).GetField("questions", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trivia);
+            Assert.Equal(FileLines.Length, loaded.Count);
+
             // After a sort the first entry is the least question of every loaded line.
             trivia.AddQuestion(new TriviaStruct { Question = "Zz?" });
             string least = FileLines.Select(l => l[0]).Aggregate((a, b) => a.CompareTo(b) <= 0 ? a : b);
