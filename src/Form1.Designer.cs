@@ -77,7 +77,7 @@ namespace The_Belrinex
             this.randomAnswer4RadioButton.TabStop = true;
             this.randomAnswer4RadioButton.Text = "Random Answer 4";
             this.randomAnswer4RadioButton.UseVisualStyleBackColor = true;
-            this.randomAnswer4RadioButton.CheckedChanged += new System.EventHandler(this.radioButton4_CheckedChanged);
+            this.randomAnswer4RadioButton.CheckedChanged += new System.EventHandler(this.randomAnswer4RadioButton_CheckedChanged);
             // 
             // questionLabel
             // 
@@ -87,7 +87,7 @@ namespace The_Belrinex
             this.questionLabel.Size = new System.Drawing.Size(55, 13);
             this.questionLabel.TabIndex = 5;
             this.questionLabel.Text = "(Question)";
-            this.questionLabel.Click += new System.EventHandler(this.label1_Click);
+            this.questionLabel.Click += new System.EventHandler(this.questionLabel_Click);
             // 
             // newQuestionButton
             // 

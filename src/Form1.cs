@@ -49,7 +49,7 @@ namespace The_Belrinex
         }
 
 
-        private void label1_Click(object sender, EventArgs e)
+        private void questionLabel_Click(object sender, EventArgs e)
         {
 
         }
@@ -73,7 +73,7 @@ namespace The_Belrinex
             randomAnswer4RadioButton.Text = ts.allAnswers[newindexNumbers[3]];
         }
 
-        private void radioButton4_CheckedChanged(object sender, EventArgs e)
+        private void randomAnswer4RadioButton_CheckedChanged(object sender, EventArgs e)
         {
 
         }
