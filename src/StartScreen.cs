@@ -23,8 +23,8 @@ namespace The_Belrinex
             Close();
             // A thread created this way is a foreground thread, so the process keeps running while
             // Form1's message loop does, even after this form has closed.
-            System.Threading.Thread a = new System.Threading.Thread(ThreadProc);
-            a.Start();
+            System.Threading.Thread gameThread = new System.Threading.Thread(ThreadProc);
+            gameThread.Start();
             
 
         }

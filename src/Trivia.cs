@@ -28,19 +28,19 @@ namespace The_Belrinex
                 while (line != null)
                 {
                 
-                    string[] temp = line.Split(',');
+                    string[] fields = line.Split(',');
                     TriviaStruct ts;
-                    ts.Question = temp[0];
-                    ts.CorrectAnswer = temp[1];
-                    ts.FalseAnswer1 = temp[2];
-                    ts.FalseAnswer2 = temp[3];
-                    ts.FalseAnswer3 = temp[4];
+                    ts.Question = fields[0];
+                    ts.CorrectAnswer = fields[1];
+                    ts.FalseAnswer1 = fields[2];
+                    ts.FalseAnswer2 = fields[3];
+                    ts.FalseAnswer3 = fields[4];
                     // The correct answer always sits at index 0, so callers shuffle before display.
                     ts.allAnswers = new String[4];
-                    ts.allAnswers[0] = temp[1];
-                    ts.allAnswers[1] = temp[2];
-                    ts.allAnswers[2] = temp[3];
-                    ts.allAnswers[3] = temp[4];
+                    ts.allAnswers[0] = fields[1];
+                    ts.allAnswers[1] = fields[2];
+                    ts.allAnswers[2] = fields[3];
+                    ts.allAnswers[3] = fields[4];
                     Console.WriteLine(ts.Question);
                     questions.Add(ts);
                     line = reader.ReadLine();
